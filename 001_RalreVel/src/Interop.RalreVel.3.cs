@@ -866,4 +866,31 @@ namespace RalreVel
         [System.Runtime.InteropServices.DispIdAttribute(-552)]
         void AboutBox();
     }
+    
+    /// <summary>
+    /// The control's coclass interface: a caller's new CalsaNor() makes a CalsaNorClass.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImport]
+    [System.Runtime.InteropServices.Guid("68A22D73-5C59-47A3-96A0-978E141AACA3")]
+    [System.Runtime.InteropServices.CoClass(typeof(RalreVel.CalsaNorClass))]
+    public interface CalsaNor : _DStockChartX, _DStockChartXEvents_Event
+    {
+    }
+    
+    /// <summary>
+    /// The control's source interface, named in CalsaNorClass's ComSourceInterfaces. No file names
+    /// a chart event, so it declares none.
+    /// </summary>
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    public interface _DStockChartXEvents
+    {
+    }
+    
+    /// <summary>
+    /// The managed event interface of _DStockChartXEvents, empty like it.
+    /// </summary>
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public interface _DStockChartXEvents_Event
+    {
+    }
 }

@@ -261,4 +261,10 @@ namespace RalreVel {
         
         soSignalSymbolObject = 27,
     }
+    
+    /// <summary>
+    /// The control's indicator kinds. No file names a member, so callers cast an int to it.
+    /// </summary>
+    public enum Indicator {
+    }
 }

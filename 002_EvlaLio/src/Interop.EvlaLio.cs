@@ -373,6 +373,9 @@ namespace EvlaLio
 		public extern virtual void Put([MarshalAs(UnmanagedType.Struct)] ref object Content, [Optional, MarshalAs(UnmanagedType.Struct)] ref object RequestHeaders, [Optional, MarshalAs(UnmanagedType.Struct)] ref object ResultData, [Optional, MarshalAs(UnmanagedType.Struct)] ref object Headers, [Optional, MarshalAs(UnmanagedType.BStr)] string User, [Optional, MarshalAs(UnmanagedType.BStr)] string Password);
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(24)]
 		public extern virtual void GetEx([MarshalAs(UnmanagedType.Struct)] ref object RequestHeaders, [MarshalAs(UnmanagedType.Struct)] ref object Content, [Optional, MarshalAs(UnmanagedType.Struct)] ref object ResponseHeaders, [Optional, MarshalAs(UnmanagedType.BStr)] string Username, [Optional, MarshalAs(UnmanagedType.BStr)] string Password);
+		public extern virtual event _IHttpEvents_StateEventHandler State;
+		public extern virtual event _IHttpEvents_ProgressEventHandler Progress;
+		public extern virtual event _IHttpEvents_ErrorEventHandler Error;
 	}
 	[ComImport, Guid("C8B8BAC1-9451-11D2-BA66-0040053687FE"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IHttp
