@@ -1,6 +1,7 @@
 // Uses both controls as a caller would, through the stand-ins in stubs/, and prints what each
 // control received and what came back.
 using System;
+using EvlaLio;
 using RalreVel;
 using Stubs;
 
@@ -26,5 +27,31 @@ static class Program
         foreach (var call in chartControl.Calls)
             Console.WriteLine($"  {call.Member}({string.Join(", ", call.Args)})");
         Console.WriteLine($"Came back: panel {panel}, date {day}, colour 0x{colour:X6}, indicator added {added}, save {saved}");
+
+        var httpControl = new HttpControlStandIn();
+        Http http = ComRuntime.Activate<HttpClass>(httpControl);
+        _IHttpEvents_Event events = ComRuntime.ConnectEvents<_IHttpEvents_Event>(httpControl);
+        _IHttpEvents_StateEventHandler onState = () => Console.WriteLine("  event State");
+        _IHttpEvents_ProgressEventHandler onProgress = (count, size) => Console.WriteLine($"  event Progress({count}, {size})");
+        _IHttpEvents_ErrorEventHandler onError = (number, text) => Console.WriteLine($"  event Error({number}, {text})");
+        events.State += onState;
+        events.Progress += onProgress;
+        events.Error += onError;
+
+        Console.WriteLine("HTTP requests and their events:");
+        object document = "<quote>101.5</quote>";
+        http.Put(ref document);
+        object content = null;
+        http.Get(ref content);
+        http.Abort();
+        events.State -= onState;
+        events.Progress -= onProgress;
+        events.Error -= onError;
+        http.Get(ref content);
+
+        Console.WriteLine("The HTTP control received:");
+        foreach (var call in httpControl.Calls)
+            Console.WriteLine($"  {call.Member}({string.Join(", ", call.Args)})");
+        Console.WriteLine($"Came back from Get: {content}");
     }
 }

@@ -22,5 +22,15 @@ namespace Stubs
                 Marshal.Release(unknown);
             }
         }
+
+        /// <summary>
+        /// Creates the provider that TEvents's ComEventInterface names, over the control itself, as
+        /// Windows does when a caller subscribes. Callers then subscribe through TEvents.
+        /// </summary>
+        public static TEvents ConnectEvents<TEvents>(object control)
+        {
+            Type provider = typeof(TEvents).GetCustomAttribute<ComEventInterfaceAttribute>().EventProvider;
+            return (TEvents)Activator.CreateInstance(provider, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new[] { control }, null);
+        }
     }
 }
