@@ -445,7 +445,7 @@ namespace RalreVel
 
         /// <summary>
         /// The position arguments run start record, start value, end record, end value. That is the
-        /// order DrawTrendLine uses for its left and right ends.
+        /// reverse of DrawTrendLine, which takes a value and then a record for each end.
         /// </summary>
         [DispId(120)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]

@@ -266,7 +266,7 @@ namespace EvlaLio
 		public void Dispose()
 		{
 			Finalize();
-			// Called after cleanup has already run, so the finalizer does not repeat it.
+			// The cleanup has run, so the provider needs no finalization.
 			GC.SuppressFinalize(this);
 		}
 	}
