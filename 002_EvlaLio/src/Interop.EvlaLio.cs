@@ -7,7 +7,7 @@ using System.Collections;
 namespace EvlaLio
 {
 	/// <summary>
-	/// Receives the component's events for one subscription. Each helper holds exactly one non-null
+	/// Receives the component's events for one subscription. Each helper holds at most one non-null
 	/// delegate, so a helper created for State ignores Progress and Error calls and the reverse.
 	/// </summary>
 	[ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FHidden)]
