@@ -76,13 +76,9 @@ namespace EvlaLio
 		/// </summary>
 		private void Init()
 		{
-			IConnectionPoint tmp;
-			Guid g = new Guid(new byte[]{
-				0xc3,0xba,0xb8,0xc8,0x51,0x94,0xd2,0x11,0xba,0x66,0x00,0x40,0x05,0x36,0x87,0xfe
-			});
+			Guid g = typeof(_IHttpEvents).GUID;
 
-			this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp);
-			m_ConnectionPoint = (IConnectionPoint)(tmp);
+			m_ConnectionPointContainer.FindConnectionPoint(ref g, out m_ConnectionPoint);
 
 			m_aEventSinkHelpers = new ArrayList();
 		}
@@ -97,11 +93,9 @@ namespace EvlaLio
 					Init();
 				}
 				EvlaLio._IHttpEvents_SinkHelper helper = new EvlaLio._IHttpEvents_SinkHelper();
-				Int32 dwCookie = 0;
 				// Advise runs before the helper is stored, so if it throws, the list holds no
 				// helper without a cookie.
-				m_ConnectionPoint.Advise(helper, out dwCookie);
-				helper.m_dwCookie = dwCookie;
+				m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
 				helper.m_StateDelegate = handler;
 				m_aEventSinkHelpers.Add(helper);
 			}
@@ -126,7 +120,7 @@ namespace EvlaLio
 							EvlaLio._IHttpEvents_SinkHelper s = (EvlaLio._IHttpEvents_SinkHelper)m_aEventSinkHelpers[index];
 							// Delegate equality matches the same method on the same target, not
 							// the same delegate instance.
-							if ((s.m_StateDelegate != null) && (s.m_StateDelegate.Equals(handler) == true))
+							if (s.m_StateDelegate != null && s.m_StateDelegate.Equals(handler))
 							{
 								// Leaving the list before Unadvise means a failing Unadvise still
 								// leaves the helper out of the list.
@@ -159,9 +153,7 @@ namespace EvlaLio
 					Init();
 				}
 				EvlaLio._IHttpEvents_SinkHelper helper = new EvlaLio._IHttpEvents_SinkHelper();
-				Int32 dwCookie = 0;
-				m_ConnectionPoint.Advise(helper, out dwCookie);
-				helper.m_dwCookie = dwCookie;
+				m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
 				helper.m_ProgressDelegate = handler;
 				m_aEventSinkHelpers.Add(helper);
 			}
@@ -183,7 +175,7 @@ namespace EvlaLio
 						do 
 						{
 							EvlaLio._IHttpEvents_SinkHelper s = (EvlaLio._IHttpEvents_SinkHelper)m_aEventSinkHelpers[index];
-							if ((s.m_ProgressDelegate != null) && (s.m_ProgressDelegate.Equals(handler) == true))
+							if (s.m_ProgressDelegate != null && s.m_ProgressDelegate.Equals(handler))
 							{
 								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(s.m_dwCookie);
@@ -211,9 +203,7 @@ namespace EvlaLio
 					Init();
 				}
 				EvlaLio._IHttpEvents_SinkHelper helper = new EvlaLio._IHttpEvents_SinkHelper();
-				Int32 dwCookie = 0;
-				m_ConnectionPoint.Advise(helper, out dwCookie);
-				helper.m_dwCookie = dwCookie;
+				m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
 				helper.m_ErrorDelegate = handler;
 				m_aEventSinkHelpers.Add(helper);
 			}
@@ -235,7 +225,7 @@ namespace EvlaLio
 						do 
 						{
 							EvlaLio._IHttpEvents_SinkHelper s = (EvlaLio._IHttpEvents_SinkHelper)m_aEventSinkHelpers[index];
-							if ((s.m_ErrorDelegate != null) && (s.m_ErrorDelegate.Equals(handler) == true))
+							if (s.m_ErrorDelegate != null && s.m_ErrorDelegate.Equals(handler))
 							{
 								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(s.m_dwCookie);
