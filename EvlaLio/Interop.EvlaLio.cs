@@ -34,11 +34,11 @@ namespace EvlaLio
 		}
 
 		}
-		public void Progress(int a, int b)
+		public void Progress(int Count, int Size)
 		{
 		if (m_ProgressDelegate != null)
 		{
-			m_ProgressDelegate(a, b);
+			m_ProgressDelegate(Count, Size);
 			return;
 		}
 
@@ -47,11 +47,11 @@ namespace EvlaLio
 		/// Forwards the error code and text unchanged. The code may be a value not named in
 		/// ErrorConstants.
 		/// </summary>
-		public void Error(EvlaLio.ErrorConstants a, string b)
+		public void Error(EvlaLio.ErrorConstants Number, string Description)
 		{
 		if (m_ErrorDelegate != null)
 		{
-			m_ErrorDelegate(a, b);
+			m_ErrorDelegate(Number, Description);
 			return;
 		}
 
