@@ -45,9 +45,7 @@ namespace EvlaLio
 		/// Detaches every helper that is still advised and releases the connection point, so the
 		/// next add looks it up again.
 		/// </summary>
-#pragma warning disable CS0465
-		void Finalize()
-#pragma warning restore CS0465
+		void Cleanup()
 		{
 			lock(this)
 			{

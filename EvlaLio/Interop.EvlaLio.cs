@@ -255,7 +255,7 @@ namespace EvlaLio
 
 		public void Dispose()
 		{
-			Finalize();
+			Cleanup();
 			// The cleanup has run, so the provider needs no finalization.
 			GC.SuppressFinalize(this);
 		}
