@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Interop.Tests
 {
-    /// <summary>Each chart job, called through a CalsaNorClass wrapped over the stand-in.</summary>
+    /// <summary>The chart control's members, through a CalsaNorClass over the stand-in.</summary>
     public class ChartTests
     {
         readonly ChartControlStandIn control = new ChartControlStandIn();
